@@ -13,7 +13,7 @@ class objectList
         this.x = x;
         this.y = y;
         go = new GameObject();
-        sr = go.AddComponent<SpriteRenderer>() as SpriteRenderer;
+        sr = go.AddComponent<SpriteRenderer>();
         sr.sprite = sp;
         // This is the default depth for kinds not matched below. Each kind's z sets its layering
         // against the others.
