@@ -45,11 +45,11 @@ class objectList
     {
         if (obj == null)
             return false;
-        objectList objAsPart = obj as objectList;
-        if (objAsPart == null)
+        objectList otherPiece = obj as objectList;
+        if (otherPiece == null)
             return false;
 
-        return Equals(objAsPart);
+        return Equals(otherPiece);
     }
     public override int GetHashCode()
     {
